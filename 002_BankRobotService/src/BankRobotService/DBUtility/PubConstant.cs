@@ -1,0 +1,23 @@
+namespace ETCLib.DBUtility
+{
+    /// <summary>
+    /// 公共参数类
+    /// </summary>
+    public class PubConstant
+    {
+
+
+        /// <summary>
+        /// 获取连接字符串
+        /// </summary>
+        public static string ConnectionString
+        {
+            get
+            {
+                string _connectionString = "Data Source=" + System.Windows.Forms.Application.StartupPath + "\\Data\\etc.db";
+                return _connectionString;
+            }
+        }
+
+    }
+}

@@ -249,7 +249,7 @@ namespace ETC.DataTrans
 
         private void linkLabelSearch_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ETC.EtcDataManage.frmEtcEditMain frmEdit = new ETC.EtcDataManage.frmEtcEditMain();
+            ETC.EtcDataManage.frmEtcSearchGridMain frmEdit = new ETC.EtcDataManage.frmEtcSearchGridMain();
             if (dataGridView1.SelectedRows.Count > 0)
             {
                 DataGridViewRow dr = dataGridView1.SelectedRows[0];
@@ -261,6 +261,11 @@ namespace ETC.DataTrans
                 frmEdit.YeFrom = iYe;
                 frmEdit.YeTo = iYe;
                 frmEdit.EnName = EnName;
+                ETC.CommonLib.GlobalDefinition.EType rowType;
+                if (Enum.TryParse(strType, out rowType))
+                {
+                    frmEdit.EType = rowType;
+                }
             }
             frmEdit.Show(this.DockPanel);
         }

@@ -14,7 +14,7 @@ namespace ETCLib.DBUtility
         {
             get
             {
-                string _connectionString = "Data Source=" + System.Windows.Forms.Application.StartupPath + "\\Data\\etc.db";
+                string _connectionString = "Data Source=" + System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Data", "etc.db");
                 return _connectionString;
             }
         }

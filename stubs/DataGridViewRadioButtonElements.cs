@@ -44,17 +44,6 @@ namespace DataGridViewRadioButtonElements
 
     public class DataGridViewRadioButtonCell : DataGridViewComboBoxCell
     {
-        public override object Clone()
-        {
-            DataGridViewRadioButtonCell cell = (DataGridViewRadioButtonCell)base.Clone();
-            cell.Items.Clear();
-            foreach (object item in Items)
-            {
-                cell.Items.Add(item);
-            }
-            return cell;
-        }
-
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
             // 与单选按钮一样，选中行中的选项文字仍用原来的颜色

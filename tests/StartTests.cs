@@ -9,12 +9,12 @@ namespace ETCCloudMis.Tests
         [Fact]
         public void MainWindowOpensImportAndSearchInItsDockPanel()
         {
-            Menu("menuImport");
-            Menu("menuSearch");
+            frmEtcDataImport import = Menu<frmEtcDataImport>("menuImport");
+            frmEtcSearchGridMain search = Menu<frmEtcSearchGridMain>("menuSearch");
 
-            Assert.Equal("数据导入", Document<frmEtcDataImport>().TabText);
-            Assert.Equal("数据查询", Document<frmEtcSearchGridMain>().TabText);
-            Assert.Equal(Document<frmEtcDataImport>().EType, Document<frmEtcSearchGridMain>().EType);
+            Assert.Equal("数据导入", import.TabText);
+            Assert.Equal("数据查询", search.TabText);
+            Assert.Equal(import.EType, search.EType);
         }
     }
 }

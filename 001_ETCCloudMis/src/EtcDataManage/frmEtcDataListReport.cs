@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace ETC.EtcDataManage
 {
@@ -18,7 +19,10 @@ namespace ETC.EtcDataManage
             List<ETCLib.Model.Bas_EtcData> list = new ETCLib.BLL.Bas_EtcData().GetModelList("EtcDataID in (select EtcDataID from T_Tmp_EtcDataID)");
             dataGridView1.Columns.Clear();
             dataGridView1.DataSource = list;
-            dataGridView1.Columns["EtcDataID"].Visible = false;
+            foreach (DataGridViewColumn column in dataGridView1.Columns)
+            {
+                column.Visible = column.DataPropertyName != "EtcDataID";
+            }
             lblTitle.Text = "报表共有 " + list.Count + " 条记录";
         }
     }

@@ -132,7 +132,7 @@ namespace ETCLib.DAL
 					new SQLiteParameter("@s26_p", DbType.Decimal,8),
 					new SQLiteParameter("@Score", DbType.Decimal,8),
 					new SQLiteParameter("@Comment", DbType.String)};
-            parameters[0].Value = Guid.NewGuid();
+            parameters[0].Value = model.EtcDataID;
 			parameters[1].Value = model.s1;
 			parameters[2].Value = model.s2;
 			parameters[3].Value = model.s3;

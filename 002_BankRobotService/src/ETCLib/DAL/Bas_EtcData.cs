@@ -488,11 +488,11 @@ namespace ETCLib.DAL
 		}
 
 		/// <summary>
-		/// 数据库中已存在的同一年度、同一企业、同一类型的数据条数
+		/// 同一年度、同一企业、同一类型的条件及其参数
 		/// </summary>
-		public int GetExistedDataCount(int Ye, string EnName, string EType)
+		private const string strWhereEnYeEtype = " where Ye=@Ye and EnName=@EnName and EType=@EType";
+		private static SQLiteParameter[] EnYeEtypeParameters(int Ye, string EnName, string EType)
 		{
-			string strSql = "select count(1) from T_Bas_EtcData where Ye=@Ye and EnName=@EnName and EType=@EType";
 			SQLiteParameter[] parameters = {
 					new SQLiteParameter("@Ye", DbType.Int32,4),
 					new SQLiteParameter("@EnName", DbType.String),
@@ -500,7 +500,16 @@ namespace ETCLib.DAL
 			parameters[0].Value = Ye;
 			parameters[1].Value = EnName;
 			parameters[2].Value = EType;
-			return Convert.ToInt32(DbHelperSQLite.GetSingle(strSql, parameters));
+			return parameters;
+		}
+
+		/// <summary>
+		/// 数据库中已存在的同一年度、同一企业、同一类型的数据条数
+		/// </summary>
+		public int GetExistedDataCount(int Ye, string EnName, string EType)
+		{
+			string strSql = "select count(1) from T_Bas_EtcData" + strWhereEnYeEtype;
+			return Convert.ToInt32(DbHelperSQLite.GetSingle(strSql, EnYeEtypeParameters(Ye, EnName, EType)));
 		}
 
 		/// <summary>
@@ -555,16 +564,8 @@ namespace ETCLib.DAL
 		/// </summary>
 		public bool DeleteDataByEnYeEtype(int Ye, string EnName, string EType)
 		{
-			string strSql = "delete from T_Bas_EtcData where Ye=@Ye and EnName=@EnName and EType=@EType";
-			SQLiteParameter[] parameters = {
-					new SQLiteParameter("@Ye", DbType.Int32,4),
-					new SQLiteParameter("@EnName", DbType.String),
-					new SQLiteParameter("@EType", DbType.String)};
-			parameters[0].Value = Ye;
-			parameters[1].Value = EnName;
-			parameters[2].Value = EType;
-
-			int rows=DbHelperSQLite.ExecuteSql(strSql,parameters);
+			string strSql = "delete from T_Bas_EtcData" + strWhereEnYeEtype;
+			int rows=DbHelperSQLite.ExecuteSql(strSql, EnYeEtypeParameters(Ye, EnName, EType));
 			return rows > 0;
 		}
 

@@ -107,10 +107,14 @@ namespace ETCCloudMis.Tests
         {
             Store(Record(Year, "甲"), Record(Year, "乙"), Record(Year, "丙"));
             Open();
-            foreach (DataGridViewRow row in grid.Rows)
+            Button reportList = Get<Button>(search, "btnReportList");
+            foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["enNameDataGridViewTextBoxColumn"].Value.ToString() != "乙"))
             {
-                row.Cells[0].Value = row.Cells["enNameDataGridViewTextBoxColumn"].Value.ToString() == "乙" ? "False" : "True";
+                //如同鼠标点击复选框：Mono在CellContentClick中勾选
+                grid.CurrentCell = row.Cells[0];
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
             }
+            Assert.True(reportList.Enabled);
 
             Click(search, "btnReportList_Click");
 

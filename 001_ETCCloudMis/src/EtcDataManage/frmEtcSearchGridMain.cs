@@ -132,7 +132,7 @@ namespace ETC.EtcDataManage
         {
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
-                row.Cells[0].Value = (sender as CheckBox).Checked ? "True" : "False";
+                row.Cells[0].Value = (sender as CheckBox).Checked;
             }
             SetButtonsEnableAfterCheck((sender as CheckBox).Checked);
         }
@@ -173,6 +173,12 @@ namespace ETC.EtcDataManage
         }
 
         private void dataGridView1_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            SetButtonsEnableAfterCheck();
+        }
+
+        //Mono下点击复选框不触发CurrentCellDirtyStateChanged
+        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             SetButtonsEnableAfterCheck();
         }

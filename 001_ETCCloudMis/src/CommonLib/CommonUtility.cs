@@ -22,7 +22,15 @@ namespace ETC.CommonLib
         /// </summary>
         public static void OpenFile(string path)
         {
-            System.Diagnostics.Process.Start(path);
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+            {
+                //Mono下Process.Start(path)会试图直接执行文件，交给桌面的xdg-open
+                System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(path);
+            }
         }
     }
 }

@@ -84,6 +84,22 @@ namespace ETCCloudMis.Tests
         }
 
         [Fact]
+        public void CoverThatCannotDeleteTheOldRecordIsAFailureAndInsertsNothing()
+        {
+            Store(Record(2025, "覆盖企业"));
+            new ETCLib.DBUtility.DbHelperSQLiteP().ExecuteSql("create trigger NoDelete before delete on T_Bas_EtcData begin select raise(abort, '不能删除'); end");
+            Read(DataFile("data.db", Record(2025, "覆盖企业")));
+
+            Mode(0).Value = "覆盖";
+            Answer(() => Click(import, "btnImport_Click"));
+
+            Assert.Contains("不能删除", Result);
+            Assert.Contains("0 条数据已成功导入！", Result);
+            Assert.Contains("1 条数据导入失败！", Result);
+            Assert.Equal(1, Count("EnName='覆盖企业'"));
+        }
+
+        [Fact]
         public void SdfFileIsReadThroughSqlServerCompact()
         {
             Read(DataFile("data.sdf", Record(2024, "紧凑版企业")));

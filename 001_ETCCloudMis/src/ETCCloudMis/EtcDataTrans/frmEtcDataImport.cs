@@ -320,6 +320,8 @@ namespace ETC.DataTrans
                     catch (Exception ex)
                     {
                         txtResult.Text += "×删除已有“" + EnName + "”" + iYe + "年" + strType + "数据时发生错误：" + ex.Message + System.Environment.NewLine;
+                        countFailed++;
+                        continue;
                     }
 
                     try

@@ -20,7 +20,7 @@ namespace ETC.EtcDataManage
 
             //初始化时间段下拉框
             DateTime dt = DateTime.Now;
-            int year = dt.Year; ;
+            int year = dt.Year;
             while (year >= dt.Year - 30)
             {
                 cbYearFrom.Items.Add(year);
@@ -87,7 +87,7 @@ namespace ETC.EtcDataManage
             set { txtEnName.Text = value; }
         }
 
-        public Guid SelecteEtcDatadID
+        public Guid SelectedEtcDataID
         {
             get
             {
@@ -207,7 +207,7 @@ namespace ETC.EtcDataManage
         private void btnReportDetail_Click(object sender, EventArgs e)
         {
             frmEtcDataDetailReport ReportDetailFrm = new frmEtcDataDetailReport();
-            ReportDetailFrm.EtcDataID = SelecteEtcDatadID;
+            ReportDetailFrm.EtcDataID = SelectedEtcDataID;
             ReportDetailFrm.Show(DockPanel);
         }
 
@@ -224,7 +224,7 @@ namespace ETC.EtcDataManage
 
         private void OpenView()
         {
-            Guid EtcDataID = SelecteEtcDatadID;
+            Guid EtcDataID = SelectedEtcDataID;
             if (EtcDataID != Guid.Empty)
             {
                 frmEtcDataView VwFrm = new frmEtcDataView();

@@ -53,7 +53,7 @@ namespace ETC.DataTrans
         private void ReadData()
         {
             txtResult.Text = "";
-            txtFileName.Text = openFileDialog1.FileName.ToString();
+            txtFileName.Text = openFileDialog1.FileName;
 
             string strCon = "Data Source=" + txtFileName.Text;
             FileInfo file = new FileInfo(txtFileName.Text);
@@ -68,8 +68,7 @@ namespace ETC.DataTrans
                 System.Collections.Generic.List<ETCLib.Model.Bas_EtcData> lstData = null;
                 if (ExtensionName == ".sdf")
                 {
-                    System.Data.IDbConnection connection = null;
-                    connection = new System.Data.SqlServerCe.SqlCeConnection(strCon);
+                    SqlCeConnection connection = new SqlCeConnection(strCon);
                     try
                     {
                         connection.Open();
@@ -80,7 +79,7 @@ namespace ETC.DataTrans
                         txtResult.Text = "无法打开该数据文件，请确保格式正确！";
                         return;
                     }
-                    SqlCeCommand com = new SqlCeCommand("select TABLE_NAME from INFORMATION_SCHEMA.TABLES where table_type='TABLE' and TABLE_NAME='T_Bas_EtcData'", (SqlCeConnection)connection);
+                    SqlCeCommand com = new SqlCeCommand("select TABLE_NAME from INFORMATION_SCHEMA.TABLES where table_type='TABLE' and TABLE_NAME='T_Bas_EtcData'", connection);
                     DataTable dt = new DataTable();
                     SqlCeDataAdapter adapter = new SqlCeDataAdapter(com);
                     adapter.Fill(dt);
@@ -92,7 +91,7 @@ namespace ETC.DataTrans
                     }
 
                     string strSql = "select * from T_Bas_EtcData";
-                    System.Data.SqlServerCe.SqlCeCommand myCommand = new System.Data.SqlServerCe.SqlCeCommand(strSql, (SqlCeConnection)connection);
+                    System.Data.SqlServerCe.SqlCeCommand myCommand = new System.Data.SqlServerCe.SqlCeCommand(strSql, connection);
                     DataTable dtv = new DataTable();
                     System.Data.SqlServerCe.SqlCeDataAdapter da = new System.Data.SqlServerCe.SqlCeDataAdapter(myCommand);
                     da.Fill(dtv);
@@ -121,7 +120,6 @@ namespace ETC.DataTrans
                 bool blIsType = true;
                 foreach (DataGridViewRow dr in dataGridView1.Rows)
                 {
-                    Guid id = new Guid(dr.Cells["etcDataIDDataGridViewTextBoxColumn"].Value.ToString());
                     int iYe = Convert.ToInt32(dr.Cells["yeDataGridViewTextBoxColumn"].Value.ToString());
 
                     string strType = dr.Cells["eTypeDataGridViewTextBoxColumn"].Value.ToString();
@@ -131,7 +129,7 @@ namespace ETC.DataTrans
                         blIsType = false;
                     }
 
-                    int count = Convert.ToInt32(blld.GetExistedDataCount(iYe,EnName,strType));
+                    int count = blld.GetExistedDataCount(iYe,EnName,strType);
 
                     if (count > 0)
                     {
@@ -253,7 +251,6 @@ namespace ETC.DataTrans
             if (dataGridView1.SelectedRows.Count > 0)
             {
                 DataGridViewRow dr = dataGridView1.SelectedRows[0];
-                Guid id = new Guid(dr.Cells["etcDataIDDataGridViewTextBoxColumn"].Value.ToString());
                 int iYe = Convert.ToInt32(dr.Cells["yeDataGridViewTextBoxColumn"].Value.ToString());
 
                 string strType = dr.Cells["eTypeDataGridViewTextBoxColumn"].Value.ToString();
@@ -284,7 +281,7 @@ namespace ETC.DataTrans
                 string strType = dr.Cells["eTypeDataGridViewTextBoxColumn"].Value.ToString();
                 string EnName = dr.Cells["enNameDataGridViewTextBoxColumn"].Value.ToString();
 
-                int countExistId = Convert.ToInt32(blld.GetExistedEtcDataIDCount(id));
+                int countExistId = blld.GetExistedEtcDataIDCount(id);
                 DataGridViewRadioButtonElements.DataGridViewRadioButtonCell dgvrbcItem = (DataGridViewRadioButtonElements.DataGridViewRadioButtonCell)dr.Cells[0];
                 if (dgvrbcItem.Value.ToString() == strIMPORT_NORMAL)
                 {

@@ -46,6 +46,7 @@ namespace ETCCloudMis.Tests
             Read(DataFile("data.db", Record(2025, "新企业"), Record(2025, "已有企业")));
 
             Assert.Contains("数据文件中存在 2 条记录", Result);
+            Assert.Equal(3, grid.Columns[0].ToolTipText.Split('\n').Length);
             Assert.Equal("导入", Mode(0).Value);
             Assert.Equal(new object[] { "导入", "不导入" }, Mode(0).Items.Cast<object>());
             Assert.Equal("不导入", Mode(1).Value);

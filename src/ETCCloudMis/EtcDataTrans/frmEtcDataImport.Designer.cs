@@ -265,7 +265,7 @@ namespace ETC.DataTrans
             this.Column1.MaxDisplayedItems = 4;
             this.Column1.Name = "Column1";
             this.Column1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.Column1.ToolTipText = "选择“不导入”将忽略该条数据\\n选择“覆盖”将删除原有数据并重新导入\\n选择“重复导入”将保留原有数据并导入新数据";
+            this.Column1.ToolTipText = "选择“不导入”将忽略该条数据\n选择“覆盖”将删除原有数据并重新导入\n选择“重复导入”将保留原有数据并导入新数据";
             this.Column1.Width = 42;
             // 
             // etcDataIDDataGridViewTextBoxColumn

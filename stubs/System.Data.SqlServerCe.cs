@@ -20,8 +20,11 @@ namespace System.Data.SqlServerCe
             Inner.Open();
             try
             {
-                new SQLiteCommand("ATTACH DATABASE ':memory:' AS INFORMATION_SCHEMA;"
-                    + "CREATE TABLE INFORMATION_SCHEMA.TABLES AS SELECT name AS TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM main.sqlite_master WHERE type='table';", Inner).ExecuteNonQuery();
+                using (SQLiteCommand command = new SQLiteCommand("ATTACH DATABASE ':memory:' AS INFORMATION_SCHEMA;"
+                    + "CREATE TABLE INFORMATION_SCHEMA.TABLES AS SELECT name AS TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM main.sqlite_master WHERE type='table';", Inner))
+                {
+                    command.ExecuteNonQuery();
+                }
             }
             catch
             {
@@ -76,11 +79,13 @@ namespace System.Data.SqlServerCe
 
     public class SqlCeCommand
     {
-        internal readonly SQLiteCommand Inner;
+        internal readonly string CommandText;
+        internal readonly SqlCeConnection Connection;
 
         public SqlCeCommand(string commandText, SqlCeConnection connection)
         {
-            Inner = new SQLiteCommand(commandText, connection.Inner);
+            CommandText = commandText;
+            Connection = connection;
         }
     }
 
@@ -95,7 +100,12 @@ namespace System.Data.SqlServerCe
 
         public int Fill(DataTable dataTable)
         {
-            return new SQLiteDataAdapter(selectCommand.Inner).Fill(dataTable);
+            // 语句用完即释放，连接关闭时文件随之关闭
+            using (SQLiteCommand command = new SQLiteCommand(selectCommand.CommandText, selectCommand.Connection.Inner))
+            using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(command))
+            {
+                return adapter.Fill(dataTable);
+            }
         }
     }
 }

@@ -34,6 +34,22 @@ namespace ETCCloudMis.Tests
             get { return Get<TextBox>(import, "txtResult").Text; }
         }
 
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// 本进程是否仍打开着该文件（/proc/self/fd 中的链接）
+        /// </summary>
+        private static bool IsOpen(string file)
+        {
+            byte[] buffer = new byte[4096];
+            return System.IO.Directory.GetFileSystemEntries("/proc/self/fd").Any(fd =>
+            {
+                int length = readlink(fd, buffer, buffer.Length);
+                return length > 0 && System.Text.Encoding.UTF8.GetString(buffer, 0, length) == file;
+            });
+        }
+
         private DataGridViewRadioButtonCell Mode(int row)
         {
             return (DataGridViewRadioButtonCell)grid.Rows[row].Cells[0];
@@ -103,8 +119,10 @@ namespace ETCCloudMis.Tests
         [Fact]
         public void SdfFileIsReadThroughSqlServerCompact()
         {
-            Read(DataFile("data.sdf", Record(2024, "紧凑版企业")));
+            string file = DataFile("data.sdf", Record(2024, "紧凑版企业"));
+            Read(file);
             Assert.Contains("数据文件中存在 1 条记录", Result);
+            Assert.False(IsOpen(file));
 
             Answer(() => Click(import, "btnImport_Click"));
             Assert.Equal(1, Count("EnName='紧凑版企业'"));
@@ -117,6 +135,7 @@ namespace ETCCloudMis.Tests
             new ETCLib.DBUtility.DbHelperSQLiteP("Data Source=" + noTable).ExecuteSql("create table T_Other(a int)");
             Assert.Equal(1, Read(noTable));
             Assert.Equal("数据文件中不存在对应的数据表！", Result);
+            Assert.False(IsOpen(noTable));
 
             string junk = System.IO.Path.Combine(TempDir, "junk.sdf");
             System.IO.File.WriteAllText(junk, new string('x', 4096));

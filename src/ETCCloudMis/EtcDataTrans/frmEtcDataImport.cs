@@ -85,6 +85,7 @@ namespace ETC.DataTrans
                     adapter.Fill(dt);
                     if (dt.Rows.Count == 0)
                     {
+                        connection.Close();
                         MessageBox.Show("数据文件中不存在对应的数据表！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txtResult.Text = "数据文件中不存在对应的数据表！";
                         return;
@@ -95,6 +96,7 @@ namespace ETC.DataTrans
                     DataTable dtv = new DataTable();
                     System.Data.SqlServerCe.SqlCeDataAdapter da = new System.Data.SqlServerCe.SqlCeDataAdapter(myCommand);
                     da.Fill(dtv);
+                    connection.Close();
 
                     lstData = blld.DataTableToList(dtv);
                 }
